@@ -1,6 +1,7 @@
 // Stand-in for Windows Media Player's WMPLib. Audio is a device here, so a player only tells on
-// standard output what it starts and stops.
+// standard output what it starts and stops, or that it cannot find the file.
 using System;
+using System.IO;
 
 namespace WMPLib
 {
@@ -18,7 +19,8 @@ namespace WMPLib
 
         void IWMPControls.play()
         {
-            Console.WriteLine("[audio] play " + URL);
+            bool found = File.Exists(URL.Replace('\\', Path.DirectorySeparatorChar));
+            Console.WriteLine((found ? "[audio] play " : "[audio] missing ") + URL);
         }
 
         void IWMPControls.stop()

@@ -16,10 +16,9 @@ namespace SectorXMissions
         /// </summary>
         int PLAYERRelationShipGroup = Function.Call<int>(Hash.GET_HASH_KEY, "PLAYER");
         /// <summary>
-        /// Read once when the script is constructed and never refreshed by this declaration, so it
-        /// holds where the player stood at load time, not where the player is now.
+        /// Read each time it is used, so it is where the player is now.
         /// </summary>
-        Vector3 teleportToPlayer = Game.Player.Character.Position;
+        Vector3 teleportToPlayer => Game.Player.Character.Position;
         /// <summary>
         /// Centre of the area that triggers the first score track. Paired triggers must keep the
         /// same coordinates if their areas are meant to match.
@@ -878,8 +877,8 @@ namespace SectorXMissions
             Tick += M2Enemie39DeadCheck;
             Tick += M2Enemie40DeadCheck;
             Tick += M2Enemie41DeadCheck;
-            Tick += M2Enemie41DeadCheck;
-            Tick += M2Enemie41DeadCheck;
+            Tick += M2Enemie42DeadCheck;
+            Tick += M2Enemie43DeadCheck;
             // Mission 2 wave checks follow its per-enemy checks.
             Tick += M2EnemiesDeadCheck;
             Tick += M2EnemiesDeadCheck2;

@@ -327,6 +327,7 @@ namespace SectorXMissions
                 InitializedM8PART3ENEMY18DeadCheck = false;
                 InitializedM8PART3ENEMY19DeadCheck = false;
                 InitializedM8PART3ENEMY20DeadCheck = false;
+                InitializedM8MARKERINAREAPART3 = true;
                 InitializedM8INAREAPART3 = true;
             }
         }
