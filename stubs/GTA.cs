@@ -231,10 +231,7 @@ namespace GTA
     {
         internal Prop(Model model, Vector3 position, Vector3 rotation) : base(model, position, rotation.Z)
         {
-            Rotation = rotation;
         }
-
-        public Vector3 Rotation { get; }
     }
 
     public class WeaponCollection
