@@ -15,7 +15,7 @@ public class Host
     public Host()
     {
         // The player is there before the scripts, whose fields read it when they are constructed.
-        Player player = Game.Player;
+        _ = Game.Player;
         scripts = new Script[] { new SectorXMissions.SectorXMissions(), new SectorXProps() };
     }
 

@@ -51,8 +51,9 @@ namespace GTA.Native
                     PedOf(arguments[0]).Group = Convert.ToInt32(arguments[1]);
                     break;
                 case Hash.SET_PED_AS_GROUP_LEADER:
-                    PedOf(arguments[0]).Group = Convert.ToInt32(arguments[1]);
-                    PedOf(arguments[0]).IsGroupLeader = true;
+                    Ped leader = PedOf(arguments[0]);
+                    leader.Group = Convert.ToInt32(arguments[1]);
+                    leader.IsGroupLeader = true;
                     break;
                 case Hash.SET_MAX_WANTED_LEVEL:
                     Game.MaxWantedLevel = Convert.ToInt32(arguments[0]);
@@ -67,18 +68,22 @@ namespace GTA.Native
                     result = loadedAnimDicts.Contains((string)arguments[0]);
                     break;
                 case Hash.DRAW_MARKER:
-                    World.Markers.Add(new Vector3(Convert.ToSingle(arguments[1]), Convert.ToSingle(arguments[2]), Convert.ToSingle(arguments[3])));
+                    World.Markers.Add(VectorAt(arguments, 1));
                     break;
                 case Hash.CREATE_PICKUP_ROTATE:
                     // The pickup lies in the world as an object of its model.
-                    result = World.CreateProp(new Model(Convert.ToInt32(arguments[0])),
-                        new Vector3(Convert.ToSingle(arguments[1]), Convert.ToSingle(arguments[2]), Convert.ToSingle(arguments[3])),
-                        new Vector3(Convert.ToSingle(arguments[4]), Convert.ToSingle(arguments[5]), Convert.ToSingle(arguments[6])), false, false).Handle;
+                    result = World.CreateProp(new Model(Convert.ToInt32(arguments[0])), VectorAt(arguments, 1), VectorAt(arguments, 4), false, false).Handle;
                     break;
                 default:
                     throw new NotSupportedException("native " + hash);
             }
             return result == null ? default(T) : (T)result;
+        }
+
+        /// <summary>Three numbers from the given index on, as a vector.</summary>
+        static Vector3 VectorAt(object[] arguments, int index)
+        {
+            return new Vector3(Convert.ToSingle(arguments[index]), Convert.ToSingle(arguments[index + 1]), Convert.ToSingle(arguments[index + 2]));
         }
 
         /// <summary>A ped passed as itself or by its handle.</summary>

@@ -56,19 +56,6 @@ public class Play : IDisposable
         }
     }
 
-    public void KillHostile()
-    {
-        foreach (Ped ped in Host.Hostile())
-        {
-            ped.Kill();
-        }
-    }
-
-    public static bool BlipAt(float x, float y)
-    {
-        return World.GetAllBlips().Any(b => System.Math.Abs(b.Position.X - x) < 1 && System.Math.Abs(b.Position.Y - y) < 1);
-    }
-
     /// <summary>Steps into the box between the two corners the code checks.</summary>
     public void Enter(float x1, float y1, float z1, float x2, float y2, float z2)
     {
@@ -133,9 +120,10 @@ public class Play : IDisposable
         return Shown();
     }
 
+    /// <summary>Whether a blip marks the start spot of the missions.</summary>
     public static bool StartBlipShown()
     {
-        return BlipAt(-2482.419f, 3008.27f);
+        return World.GetAllBlips().Any(b => System.Math.Abs(b.Position.X + 2482.419f) < 1 && System.Math.Abs(b.Position.Y - 3008.27f) < 1);
     }
 
     public static readonly Action<Play>[] Missions =
