@@ -59,7 +59,11 @@ namespace GTA.Native
                     Game.MaxWantedLevel = Convert.ToInt32(arguments[0]);
                     break;
                 case Hash.CLEAR_PLAYER_WANTED_LEVEL:
-                    Game.Player.WantedLevel = 0;
+                    // The only player has index 0.
+                    if (Convert.ToInt32(arguments[0]) == Game.Player.Handle)
+                    {
+                        Game.Player.WantedLevel = 0;
+                    }
                     break;
                 case Hash.REQUEST_ANIM_DICT:
                     loadedAnimDicts.Add((string)arguments[0]);

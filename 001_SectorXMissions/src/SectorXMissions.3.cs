@@ -106,12 +106,12 @@ namespace SectorXMissions
                     Function.Call(Hash.SET_MAX_WANTED_LEVEL, 0); //Clear Wanted//
                     // The wanted level is cleared before the one-second wait and again after it,
                     // so any level raised while the scene was being set up is also removed.
-                    Function.Call(Hash.CLEAR_PLAYER_WANTED_LEVEL); //Clear Wanted//
+                    Function.Call(Hash.CLEAR_PLAYER_WANTED_LEVEL, Game.Player.Handle); //Clear Wanted//
 
                     Script.Wait(1000);
 
                     Function.Call(Hash.SET_MAX_WANTED_LEVEL, 0); //Clear Wanted//
-                    Function.Call(Hash.CLEAR_PLAYER_WANTED_LEVEL); //Clear Wanted//
+                    Function.Call(Hash.CLEAR_PLAYER_WANTED_LEVEL, Game.Player.Handle); //Clear Wanted//
 
                     // The player is frozen during the spoken briefing and released only after the
                     // last subtitle, so they cannot walk off mid-speech.
@@ -380,7 +380,7 @@ namespace SectorXMissions
             if (!InitializedClearWantedTick)
             {
                 Function.Call(Hash.SET_MAX_WANTED_LEVEL, 0);
-                Function.Call(Hash.CLEAR_PLAYER_WANTED_LEVEL);
+                Function.Call(Hash.CLEAR_PLAYER_WANTED_LEVEL, Game.Player.Handle);
             }
         }
 
