@@ -111,5 +111,10 @@ public class Host
         while ((line = Console.ReadLine()) != null && host.Execute(line))
         {
         }
+        // The host stops its scripts as it unloads them.
+        foreach (Script script in host.scripts)
+        {
+            script.Abort();
+        }
     }
 }

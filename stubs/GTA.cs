@@ -12,11 +12,18 @@ namespace GTA
     public class Script
     {
         public event EventHandler Tick;
+        public event EventHandler Aborted;
 
         /// <summary>Raised by the host once a frame.</summary>
         public void RaiseTick()
         {
             Tick?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Stops the script, as the host does when it unloads or reloads it.</summary>
+        public void Abort()
+        {
+            Aborted?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>Advances the virtual clock; nothing sleeps.</summary>
@@ -68,10 +75,10 @@ namespace GTA
 
         public int Hash { get; }
 
-        /// <summary>Every model is in memory here, so it is loaded at once.</summary>
+        /// <summary>Loaded at once, unless it is one of the world's missing models.</summary>
         public bool Request(int timeout)
         {
-            return true;
+            return !World.MissingModels.Contains(Hash);
         }
 
         public static implicit operator Model(int hash)
@@ -118,6 +125,22 @@ namespace GTA
             Model = model;
             Position = position;
             Heading = heading;
+        }
+
+        /// <summary>The entity the game knows by this handle, as the game compares them.</summary>
+        protected Entity(int handle)
+        {
+            Handle = handle;
+        }
+
+        public override bool Equals(object obj)
+        {
+            return obj is Entity other && other.Handle == Handle;
+        }
+
+        public override int GetHashCode()
+        {
+            return Handle;
         }
 
         public int Handle { get; }
@@ -230,6 +253,10 @@ namespace GTA
     public class Prop : Entity
     {
         internal Prop(Model model, Vector3 position, Vector3 rotation) : base(model, position, rotation.Z)
+        {
+        }
+
+        public Prop(int handle) : base(handle)
         {
         }
     }
@@ -362,12 +389,16 @@ namespace GTA
             entities.Clear();
             blips.Clear();
             Markers.Clear();
+            MissingModels.Clear();
             Game.HeldKeys.Clear();
             Game.Player = NewPlayer();
         }
 
         /// <summary>Where DRAW_MARKER was asked to draw, in call order; the host may clear it.</summary>
         public static List<Vector3> Markers { get; } = new List<Vector3>();
+
+        /// <summary>Model hashes the game cannot stream in, as with an invalid hash.</summary>
+        public static HashSet<int> MissingModels { get; } = new HashSet<int>();
 
         public static Ped[] GetAllPeds()
         {
@@ -401,7 +432,7 @@ namespace GTA
 
         public static Prop CreateProp(Model model, Vector3 position, Vector3 rotation, bool dynamic, bool placeOnGround)
         {
-            return Add(new Prop(model, position, rotation));
+            return MissingModels.Contains(model.Hash) ? null : Add(new Prop(model, position, rotation));
         }
 
         public static Blip CreateBlip(Vector3 position)

@@ -20,6 +20,17 @@ public class StartTests
     }
 
     [Fact]
+    public void APropWhoseModelDoesNotLoadIsSkippedAndTheRestArePlacedOnce()
+    {
+        using (var play = new Play())
+        {
+            World.MissingModels.Add(-512634970);
+            play.Tick(2);
+            Assert.Equal(901, World.GetAllProps().Length);
+        }
+    }
+
+    [Fact]
     public void JInTheStartBoxStartsTheBriefingAndTraining()
     {
         using (var play = new Play())

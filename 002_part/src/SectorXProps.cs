@@ -12,12 +12,12 @@ public class SectorXProps : Script
 {
     /// <summary>
     /// Everything lives in constructor locals captured by the closures below. No fields are added,
-    /// so the list, the distance and the flag exist only through the Tick delegate.
+    /// so the list, the distance and the flag exist only through the Tick and Aborted delegates.
     /// </summary>
     public SectorXProps()
     {
-        // Collects the integer handle of every prop in creation order. Nothing in this file reads
-        // it back or deletes the props; it only grows, by one entry per createProp call.
+        // Collects the integer handle of every prop in creation order, by one entry per createProp
+        // call; the props are deleted through it when the script is aborted.
         List<int> Props = new List<int>();
         // Draw distance for every prop, in game world units. With 3000, a prop 2500 units from the
         // camera still renders, where the engine default would cull it much sooner.
@@ -37,6 +37,12 @@ public class SectorXProps : Script
             // The trailing false is the placeOnGround argument. Props therefore keep the exact Z
             // given, which lets them sit on rooftops, stack, or sit below zero height.
             Prop prop = World.CreateProp(propModel, pos, rot, @dynamic, false);
+            // A model that did not load or an invalid hash gives no prop; it is skipped with the
+            // empty handle 0, so the props after it are still placed.
+            if (prop == null)
+            {
+                return 0;
+            }
             // Writes the position again after creation so the prop ends up at exactly pos,
             // whatever offset creation applied.
             prop.Position = pos;
@@ -1110,6 +1116,14 @@ public class SectorXProps : Script
             // exits with the flag still false, and the next tick starts again from the first call
             // while keeping the props already created.
             initialized = true;
+        };
+        // The props are this script's own, so they go with it when it is stopped or reloaded.
+        this.Aborted += delegate
+        {
+            foreach (int handle in Props)
+            {
+                new Prop(handle).Delete();
+            }
         };
     }
 }
