@@ -432,7 +432,7 @@ namespace GTA
 
         public static Prop CreateProp(Model model, Vector3 position, Vector3 rotation, bool dynamic, bool placeOnGround)
         {
-            return MissingModels.Contains(model.Hash) ? null : Add(new Prop(model, position, rotation));
+            return model.Request(0) ? Add(new Prop(model, position, rotation)) : null;
         }
 
         public static Blip CreateBlip(Vector3 position)
