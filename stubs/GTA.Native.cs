@@ -1,6 +1,6 @@
 // Stand-in for the script host's GTA.Native: each native the scripts call does its work on the
-// in-memory world of GTA.cs. The four values that the scripts also cast from raw numbers are the
-// ones they cast; the other values are this stand-in's own.
+// in-memory world of GTA.cs. The four values given are the script host's numbers for those
+// natives; the other values are this stand-in's own.
 using System;
 using System.Collections.Generic;
 using System.Linq;

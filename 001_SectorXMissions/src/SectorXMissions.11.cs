@@ -64,14 +64,14 @@ namespace SectorXMissions
                     Eps40.Weapons.Give((WeaponHash)453432689, 1, true, true);
                     Eps41.Weapons.Give((WeaponHash)453432689, 1, true, true);
                     Script.Wait(1000);
-                    Function.Call((Hash)0xD3BD40951412FEF6, "combat@aim_variations@1h@gang");
+                    Function.Call(Hash.REQUEST_ANIM_DICT, "combat@aim_variations@1h@gang");
                     // This polls every 10 ms until the call reports true for the dictionary.
                     // Animations from a dictionary are only played after this loop ends, and there
                     // is no timeout, so a name that never reports true stalls the script here.
-                    while (Function.Call<bool>((Hash)0xD031A9162D01088C, "combat@aim_variations@1h@gang") == false)
+                    while (Function.Call<bool>(Hash.HAS_ANIM_DICT_LOADED, "combat@aim_variations@1h@gang") == false)
                         Script.Wait(10);
-                    Function.Call((Hash)0xD3BD40951412FEF6, "random@arrests");
-                    while (Function.Call<bool>((Hash)0xD031A9162D01088C, "random@arrests") == false)
+                    Function.Call(Hash.REQUEST_ANIM_DICT, "random@arrests");
+                    while (Function.Call<bool>(Hash.HAS_ANIM_DICT_LOADED, "random@arrests") == false)
                         Script.Wait(10);
                     Eps35.Task.PlayAnimation("combat@aim_variations@1h@gang", "aim_variation_a", 1.0f, -1, true, 1f);
                     Eps36.Task.PlayAnimation("combat@aim_variations@1h@gang", "aim_variation_a", 1.0f, -1, true, 1f);
@@ -286,7 +286,7 @@ namespace SectorXMissions
                     // Only the player's damage counts toward this fight, so the surrounding guards
                     // cannot kill the boss for him.
                     prisonguard1.IsOnlyDamagedByPlayer = true;
-                    Function.Call((Hash)0xc80a74ac829ddd92, prisonguard1, EnemyRelationShipGroup);
+                    Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, prisonguard1, EnemyRelationShipGroup);
                     prisonguard1.Task.FightAgainst(Game.Player.Character);
                     // Health is raised to 400 and critical hits are turned off just below, so the
                     // boss takes sustained fire rather than dying to a single headshot.
@@ -311,7 +311,7 @@ namespace SectorXMissions
         {
             if (InitializedMarkerStartMission4 == false)
             {
-                Function.Call((Hash)0x28477EC23D892089, 1, 2751.632f, 1865.333f, 92.13178f, 0f, 0f, 0f, 0f, 0f, 0f, 1f, 1f, 1f, 255, 255, 0, 255, false, false, 2, false, false, false);
+                Function.Call(Hash.DRAW_MARKER, 1, 2751.632f, 1865.333f, 92.13178f, 0f, 0f, 0f, 0f, 0f, 0f, 1f, 1f, 1f, 255, 255, 0, 255, false, false, 2, false, false, false);
             }
         }
 

@@ -567,29 +567,29 @@ namespace SectorXMissions
                 M7Enemy79.Weapons.Give(WeaponHash.AssaultShotgun, 1, true, true);
                 M7Enemy80.Weapons.Give(WeaponHash.RPG, 1, true, true);
                 M7Enemy81.Weapons.Give(WeaponHash.AssaultShotgun, 1, true, true);
-                // Native call by raw hash. It takes each new ped and EnemyRelationShipGroup, and
+                // This takes each new ped and EnemyRelationShipGroup, and
                 // it is run for every enemy of the wave before any of them is told to fight.
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy61, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy62, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy63, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy64, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy65, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy66, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy67, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy68, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy69, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy70, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy71, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy72, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy73, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy74, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy75, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy76, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy77, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy78, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy79, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy80, EnemyRelationShipGroup);
-                Function.Call((Hash)0xC80A74AC829DDD92, M7Enemy81, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy61, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy62, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy63, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy64, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy65, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy66, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy67, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy68, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy69, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy70, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy71, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy72, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy73, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy74, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy75, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy76, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy77, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy78, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy79, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy80, EnemyRelationShipGroup);
+                Function.Call(Hash.SET_PED_RELATIONSHIP_GROUP_HASH, M7Enemy81, EnemyRelationShipGroup);
                 // Each soldier is given a combat task against the player's current character. This
                 // happens after the weapons and the group call, so they go into the fight already
                 // armed.
