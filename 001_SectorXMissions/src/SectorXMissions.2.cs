@@ -145,41 +145,41 @@ namespace SectorXMissions
         bool InitializedMarkerStartMission1 = true;
         bool InitializedInAreaToTriggerGRScore1 = true;
         /// <summary>
-        /// One flag per tracked enemy of mission 1. The numbering must match the handler with the
-        /// same number.
+        /// One flag per training enemy. The numbering must match the handler with the same
+        /// number.
         /// </summary>
-        bool InitializedM1Enemie1DeadCheck = true;
-        bool InitializedM1Enemie2DeadCheck = true;
-        bool InitializedM1Enemie3DeadCheck = true;
-        bool InitializedM1Enemie4DeadCheck = true;
-        bool InitializedM1Enemie5DeadCheck = true;
-        bool InitializedM1Enemie6DeadCheck = true;
-        bool InitializedM1Enemie7DeadCheck = true;
-        bool InitializedM1Enemie8DeadCheck = true;
-        bool InitializedM1Enemie9DeadCheck = true;
-        bool InitializedM1Enemie10DeadCheck = true;
-        bool InitializedM1Enemie11DeadCheck = true;
-        bool InitializedM1Enemie12DeadCheck = true;
-        bool InitializedM1Enemie13DeadCheck = true;
-        bool InitializedM1Enemie14DeadCheck = true;
-        bool InitializedM1Enemie15DeadCheck = true;
-        bool InitializedM1Enemie16DeadCheck = true;
-        bool InitializedM1Enemie17DeadCheck = true;
-        bool InitializedM1Enemie18DeadCheck = true;
-        bool InitializedM1Enemie19DeadCheck = true;
-        bool InitializedM1Enemie20DeadCheck = true;
-        bool InitializedM1Enemie21DeadCheck = true;
-        bool InitializedM1Enemie22DeadCheck = true;
-        bool InitializedM1Enemie23DeadCheck = true;
-        bool InitializedM1Enemie24DeadCheck = true;
-        bool InitializedM1Enemie25DeadCheck = true;
-        bool InitializedM1Enemie26DeadCheck = true;
-        bool InitializedM1Enemie27DeadCheck = true;
-        bool InitializedM1Enemie28DeadCheck = true;
-        bool InitializedM1Enemie29DeadCheck = true;
+        bool InitializedTrainingEnemy1DeadCheck = true;
+        bool InitializedTrainingEnemy2DeadCheck = true;
+        bool InitializedTrainingEnemy3DeadCheck = true;
+        bool InitializedTrainingEnemy4DeadCheck = true;
+        bool InitializedTrainingEnemy5DeadCheck = true;
+        bool InitializedTrainingEnemy6DeadCheck = true;
+        bool InitializedTrainingEnemy7DeadCheck = true;
+        bool InitializedTrainingEnemy8DeadCheck = true;
+        bool InitializedTrainingEnemy9DeadCheck = true;
+        bool InitializedTrainingEnemy10DeadCheck = true;
+        bool InitializedTrainingEnemy11DeadCheck = true;
+        bool InitializedTrainingEnemy12DeadCheck = true;
+        bool InitializedTrainingEnemy13DeadCheck = true;
+        bool InitializedTrainingEnemy14DeadCheck = true;
+        bool InitializedTrainingEnemy15DeadCheck = true;
+        bool InitializedTrainingEnemy16DeadCheck = true;
+        bool InitializedTrainingEnemy17DeadCheck = true;
+        bool InitializedTrainingEnemy18DeadCheck = true;
+        bool InitializedTrainingEnemy19DeadCheck = true;
+        bool InitializedTrainingEnemy20DeadCheck = true;
+        bool InitializedTrainingEnemy21DeadCheck = true;
+        bool InitializedTrainingEnemy22DeadCheck = true;
+        bool InitializedTrainingEnemy23DeadCheck = true;
+        bool InitializedTrainingEnemy24DeadCheck = true;
+        bool InitializedTrainingEnemy25DeadCheck = true;
+        bool InitializedTrainingEnemy26DeadCheck = true;
+        bool InitializedTrainingEnemy27DeadCheck = true;
+        bool InitializedTrainingEnemy28DeadCheck = true;
+        bool InitializedTrainingEnemy29DeadCheck = true;
         /// <summary>
-        /// A second, separately numbered set of mission 1 enemies (1 to 35), kept apart from the
-        /// M1Enemie set (1 to 29).
+        /// One flag per enemy of mission 1 (1 to 35), numbered apart from the training enemies
+        /// (1 to 29).
         /// </summary>
         bool InitializedREALM1Enemie1DeadCheck = true;
         bool InitializedREALM1Enemie2DeadCheck = true;
@@ -762,35 +762,35 @@ namespace SectorXMissions
             Tick += InAreaToTriggerGRScore1;
             // Each enemy has its own handler. Adding an enemy needs a field, a flag and a
             // subscription here.
-            Tick += M1Enemie1DeadCheck;
-            Tick += M1Enemie2DeadCheck;
-            Tick += M1Enemie3DeadCheck;
-            Tick += M1Enemie4DeadCheck;
-            Tick += M1Enemie5DeadCheck;
-            Tick += M1Enemie6DeadCheck;
-            Tick += M1Enemie7DeadCheck;
-            Tick += M1Enemie8DeadCheck;
-            Tick += M1Enemie9DeadCheck;
-            Tick += M1Enemie10DeadCheck;
-            Tick += M1Enemie11DeadCheck;
-            Tick += M1Enemie12DeadCheck;
-            Tick += M1Enemie13DeadCheck;
-            Tick += M1Enemie14DeadCheck;
-            Tick += M1Enemie15DeadCheck;
-            Tick += M1Enemie16DeadCheck;
-            Tick += M1Enemie17DeadCheck;
-            Tick += M1Enemie18DeadCheck;
-            Tick += M1Enemie19DeadCheck;
-            Tick += M1Enemie20DeadCheck;
-            Tick += M1Enemie21DeadCheck;
-            Tick += M1Enemie22DeadCheck;
-            Tick += M1Enemie23DeadCheck;
-            Tick += M1Enemie24DeadCheck;
-            Tick += M1Enemie25DeadCheck;
-            Tick += M1Enemie26DeadCheck;
-            Tick += M1Enemie27DeadCheck;
-            Tick += M1Enemie28DeadCheck;
-            Tick += M1Enemie29DeadCheck;
+            Tick += TrainingEnemy1DeadCheck;
+            Tick += TrainingEnemy2DeadCheck;
+            Tick += TrainingEnemy3DeadCheck;
+            Tick += TrainingEnemy4DeadCheck;
+            Tick += TrainingEnemy5DeadCheck;
+            Tick += TrainingEnemy6DeadCheck;
+            Tick += TrainingEnemy7DeadCheck;
+            Tick += TrainingEnemy8DeadCheck;
+            Tick += TrainingEnemy9DeadCheck;
+            Tick += TrainingEnemy10DeadCheck;
+            Tick += TrainingEnemy11DeadCheck;
+            Tick += TrainingEnemy12DeadCheck;
+            Tick += TrainingEnemy13DeadCheck;
+            Tick += TrainingEnemy14DeadCheck;
+            Tick += TrainingEnemy15DeadCheck;
+            Tick += TrainingEnemy16DeadCheck;
+            Tick += TrainingEnemy17DeadCheck;
+            Tick += TrainingEnemy18DeadCheck;
+            Tick += TrainingEnemy19DeadCheck;
+            Tick += TrainingEnemy20DeadCheck;
+            Tick += TrainingEnemy21DeadCheck;
+            Tick += TrainingEnemy22DeadCheck;
+            Tick += TrainingEnemy23DeadCheck;
+            Tick += TrainingEnemy24DeadCheck;
+            Tick += TrainingEnemy25DeadCheck;
+            Tick += TrainingEnemy26DeadCheck;
+            Tick += TrainingEnemy27DeadCheck;
+            Tick += TrainingEnemy28DeadCheck;
+            Tick += TrainingEnemy29DeadCheck;
             // Wave checks are subscribed after the first 29 per-enemy checks, so a kill detected
             // in one tick is seen by the wave check in the same tick.
             Tick += M1EnemiesDeadCheck;

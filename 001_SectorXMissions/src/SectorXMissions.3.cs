@@ -281,35 +281,35 @@ namespace SectorXMissions
                     InitializedTrainingEnemiesDeadCheck = false;
                     // Clearing all these flags turns on the per-enemy dead checks. Each flag lines
                     // up by number with TrainingEnemy1..29.
-                    InitializedM1Enemie1DeadCheck = false;
-                    InitializedM1Enemie2DeadCheck = false;
-                    InitializedM1Enemie3DeadCheck = false;
-                    InitializedM1Enemie4DeadCheck = false;
-                    InitializedM1Enemie5DeadCheck = false;
-                    InitializedM1Enemie6DeadCheck = false;
-                    InitializedM1Enemie7DeadCheck = false;
-                    InitializedM1Enemie8DeadCheck = false;
-                    InitializedM1Enemie9DeadCheck = false;
-                    InitializedM1Enemie10DeadCheck = false;
-                    InitializedM1Enemie11DeadCheck = false;
-                    InitializedM1Enemie12DeadCheck = false;
-                    InitializedM1Enemie13DeadCheck = false;
-                    InitializedM1Enemie14DeadCheck = false;
-                    InitializedM1Enemie15DeadCheck = false;
-                    InitializedM1Enemie16DeadCheck = false;
-                    InitializedM1Enemie17DeadCheck = false;
-                    InitializedM1Enemie18DeadCheck = false;
-                    InitializedM1Enemie19DeadCheck = false;
-                    InitializedM1Enemie20DeadCheck = false;
-                    InitializedM1Enemie21DeadCheck = false;
-                    InitializedM1Enemie22DeadCheck = false;
-                    InitializedM1Enemie23DeadCheck = false;
-                    InitializedM1Enemie24DeadCheck = false;
-                    InitializedM1Enemie25DeadCheck = false;
-                    InitializedM1Enemie26DeadCheck = false;
-                    InitializedM1Enemie27DeadCheck = false;
-                    InitializedM1Enemie28DeadCheck = false;
-                    InitializedM1Enemie29DeadCheck = false;
+                    InitializedTrainingEnemy1DeadCheck = false;
+                    InitializedTrainingEnemy2DeadCheck = false;
+                    InitializedTrainingEnemy3DeadCheck = false;
+                    InitializedTrainingEnemy4DeadCheck = false;
+                    InitializedTrainingEnemy5DeadCheck = false;
+                    InitializedTrainingEnemy6DeadCheck = false;
+                    InitializedTrainingEnemy7DeadCheck = false;
+                    InitializedTrainingEnemy8DeadCheck = false;
+                    InitializedTrainingEnemy9DeadCheck = false;
+                    InitializedTrainingEnemy10DeadCheck = false;
+                    InitializedTrainingEnemy11DeadCheck = false;
+                    InitializedTrainingEnemy12DeadCheck = false;
+                    InitializedTrainingEnemy13DeadCheck = false;
+                    InitializedTrainingEnemy14DeadCheck = false;
+                    InitializedTrainingEnemy15DeadCheck = false;
+                    InitializedTrainingEnemy16DeadCheck = false;
+                    InitializedTrainingEnemy17DeadCheck = false;
+                    InitializedTrainingEnemy18DeadCheck = false;
+                    InitializedTrainingEnemy19DeadCheck = false;
+                    InitializedTrainingEnemy20DeadCheck = false;
+                    InitializedTrainingEnemy21DeadCheck = false;
+                    InitializedTrainingEnemy22DeadCheck = false;
+                    InitializedTrainingEnemy23DeadCheck = false;
+                    InitializedTrainingEnemy24DeadCheck = false;
+                    InitializedTrainingEnemy25DeadCheck = false;
+                    InitializedTrainingEnemy26DeadCheck = false;
+                    InitializedTrainingEnemy27DeadCheck = false;
+                    InitializedTrainingEnemy28DeadCheck = false;
+                    InitializedTrainingEnemy29DeadCheck = false;
 
                     //Create Radio
 

@@ -17,9 +17,9 @@ namespace SectorXMissions
         /// the enemy is found dead. After that the flag keeps it from acting again, and no shown
         /// code clears that flag.
         /// </summary>
-        private void M1Enemie1DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy1DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie1DeadCheck == false)
+            if (InitializedTrainingEnemy1DeadCheck == false)
             {
                 // The Exists check skips enemies that are null or already deleted. The blip is
                 // only removed once the enemy is dead, so a live enemy keeps its marker.
@@ -28,7 +28,7 @@ namespace SectorXMissions
                     TrainingEnemy1.CurrentBlip.Remove();
                     // The flag is set after the blip is removed, so CurrentBlip.Remove is never
                     // called twice on the same enemy.
-                    InitializedM1Enemie1DeadCheck = true;
+                    InitializedTrainingEnemy1DeadCheck = true;
                 }
             }
         }
@@ -36,338 +36,338 @@ namespace SectorXMissions
         /// Same pattern for enemy 2. Each of the 29 handlers has its own flag, and together they
         /// track which markers are already gone.
         /// </summary>
-        private void M1Enemie2DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy2DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie2DeadCheck == false)
+            if (InitializedTrainingEnemy2DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy2) && TrainingEnemy2.IsDead)
                 {
                     TrainingEnemy2.CurrentBlip.Remove();
-                    InitializedM1Enemie2DeadCheck = true;
+                    InitializedTrainingEnemy2DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie3DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy3DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie3DeadCheck == false)
+            if (InitializedTrainingEnemy3DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy3) && TrainingEnemy3.IsDead)
                 {
                     TrainingEnemy3.CurrentBlip.Remove();
-                    InitializedM1Enemie3DeadCheck = true;
+                    InitializedTrainingEnemy3DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie4DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy4DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie4DeadCheck == false)
+            if (InitializedTrainingEnemy4DeadCheck == false)
             {
 
                 if (Entity.Exists(TrainingEnemy4) && TrainingEnemy4.IsDead)
                 {
                     TrainingEnemy4.CurrentBlip.Remove();
-                    InitializedM1Enemie4DeadCheck = true;
+                    InitializedTrainingEnemy4DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie5DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy5DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie5DeadCheck == false)
+            if (InitializedTrainingEnemy5DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy5) && TrainingEnemy5.IsDead)
                 {
                     TrainingEnemy5.CurrentBlip.Remove();
-                    InitializedM1Enemie5DeadCheck = true;
+                    InitializedTrainingEnemy5DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie6DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy6DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie6DeadCheck == false)
+            if (InitializedTrainingEnemy6DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy6) && TrainingEnemy6.IsDead)
                 {
                     TrainingEnemy6.CurrentBlip.Remove();
-                    InitializedM1Enemie6DeadCheck = true;
+                    InitializedTrainingEnemy6DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie7DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy7DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie7DeadCheck == false)
+            if (InitializedTrainingEnemy7DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy7) && TrainingEnemy7.IsDead)
                 {
                     TrainingEnemy7.CurrentBlip.Remove();
-                    InitializedM1Enemie7DeadCheck = true;
+                    InitializedTrainingEnemy7DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie8DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy8DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie8DeadCheck == false)
+            if (InitializedTrainingEnemy8DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy8) && TrainingEnemy8.IsDead)
                 {
                     TrainingEnemy8.CurrentBlip.Remove();
-                    InitializedM1Enemie8DeadCheck = true;
+                    InitializedTrainingEnemy8DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie9DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy9DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie9DeadCheck == false)
+            if (InitializedTrainingEnemy9DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy9) && TrainingEnemy9.IsDead)
                 {
                     TrainingEnemy9.CurrentBlip.Remove();
-                    InitializedM1Enemie9DeadCheck = true;
+                    InitializedTrainingEnemy9DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie10DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy10DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie10DeadCheck == false)
+            if (InitializedTrainingEnemy10DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy10) && TrainingEnemy10.IsDead)
                 {
                     TrainingEnemy10.CurrentBlip.Remove();
-                    InitializedM1Enemie10DeadCheck = true;
+                    InitializedTrainingEnemy10DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie11DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy11DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie11DeadCheck == false)
+            if (InitializedTrainingEnemy11DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy11) && TrainingEnemy11.IsDead)
                 {
                     TrainingEnemy11.CurrentBlip.Remove();
-                    InitializedM1Enemie11DeadCheck = true;
+                    InitializedTrainingEnemy11DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie12DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy12DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie12DeadCheck == false)
+            if (InitializedTrainingEnemy12DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy12) && TrainingEnemy12.IsDead)
                 {
                     TrainingEnemy12.CurrentBlip.Remove();
-                    InitializedM1Enemie12DeadCheck = true;
+                    InitializedTrainingEnemy12DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie13DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy13DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie13DeadCheck == false)
+            if (InitializedTrainingEnemy13DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy13) && TrainingEnemy13.IsDead)
                 {
                     TrainingEnemy13.CurrentBlip.Remove();
-                    InitializedM1Enemie13DeadCheck = true;
+                    InitializedTrainingEnemy13DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie14DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy14DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie14DeadCheck == false)
+            if (InitializedTrainingEnemy14DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy14) && TrainingEnemy14.IsDead)
                 {
                     TrainingEnemy14.CurrentBlip.Remove();
-                    InitializedM1Enemie14DeadCheck = true;
+                    InitializedTrainingEnemy14DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie15DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy15DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie15DeadCheck == false)
+            if (InitializedTrainingEnemy15DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy15) && TrainingEnemy15.IsDead)
                 {
                     TrainingEnemy15.CurrentBlip.Remove();
-                    InitializedM1Enemie15DeadCheck = true;
+                    InitializedTrainingEnemy15DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie16DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy16DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie16DeadCheck == false)
+            if (InitializedTrainingEnemy16DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy16) && TrainingEnemy16.IsDead)
                 {
                     TrainingEnemy16.CurrentBlip.Remove();
-                    InitializedM1Enemie16DeadCheck = true;
+                    InitializedTrainingEnemy16DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie17DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy17DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie17DeadCheck == false)
+            if (InitializedTrainingEnemy17DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy17) && TrainingEnemy17.IsDead)
                 {
                     TrainingEnemy17.CurrentBlip.Remove();
-                    InitializedM1Enemie17DeadCheck = true;
+                    InitializedTrainingEnemy17DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie18DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy18DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie18DeadCheck == false)
+            if (InitializedTrainingEnemy18DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy18) && TrainingEnemy18.IsDead)
                 {
                     TrainingEnemy18.CurrentBlip.Remove();
-                    InitializedM1Enemie18DeadCheck = true;
+                    InitializedTrainingEnemy18DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie19DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy19DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie19DeadCheck == false)
+            if (InitializedTrainingEnemy19DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy19) && TrainingEnemy19.IsDead)
                 {
                     TrainingEnemy19.CurrentBlip.Remove();
-                    InitializedM1Enemie19DeadCheck = true;
+                    InitializedTrainingEnemy19DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie20DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy20DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie20DeadCheck == false)
+            if (InitializedTrainingEnemy20DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy20) && TrainingEnemy20.IsDead)
                 {
                     TrainingEnemy20.CurrentBlip.Remove();
-                    InitializedM1Enemie20DeadCheck = true;
+                    InitializedTrainingEnemy20DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie21DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy21DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie21DeadCheck == false)
+            if (InitializedTrainingEnemy21DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy21) && TrainingEnemy21.IsDead)
                 {
                     TrainingEnemy21.CurrentBlip.Remove();
-                    InitializedM1Enemie21DeadCheck = true;
+                    InitializedTrainingEnemy21DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie22DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy22DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie22DeadCheck == false)
+            if (InitializedTrainingEnemy22DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy22) && TrainingEnemy22.IsDead)
                 {
                     TrainingEnemy22.CurrentBlip.Remove();
-                    InitializedM1Enemie22DeadCheck = true;
+                    InitializedTrainingEnemy22DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie23DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy23DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie23DeadCheck == false)
+            if (InitializedTrainingEnemy23DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy23) && TrainingEnemy23.IsDead)
                 {
                     TrainingEnemy23.CurrentBlip.Remove();
-                    InitializedM1Enemie23DeadCheck = true;
+                    InitializedTrainingEnemy23DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie24DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy24DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie24DeadCheck == false)
+            if (InitializedTrainingEnemy24DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy24) && TrainingEnemy24.IsDead)
                 {
                     TrainingEnemy24.CurrentBlip.Remove();
-                    InitializedM1Enemie24DeadCheck = true;
+                    InitializedTrainingEnemy24DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie25DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy25DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie25DeadCheck == false)
+            if (InitializedTrainingEnemy25DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy25) && TrainingEnemy25.IsDead)
                 {
                     TrainingEnemy25.CurrentBlip.Remove();
-                    InitializedM1Enemie25DeadCheck = true;
+                    InitializedTrainingEnemy25DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie26DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy26DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie26DeadCheck == false)
+            if (InitializedTrainingEnemy26DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy26) && TrainingEnemy26.IsDead)
                 {
                     TrainingEnemy26.CurrentBlip.Remove();
-                    InitializedM1Enemie26DeadCheck = true;
+                    InitializedTrainingEnemy26DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie27DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy27DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie27DeadCheck == false)
+            if (InitializedTrainingEnemy27DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy27) && TrainingEnemy27.IsDead)
                 {
                     TrainingEnemy27.CurrentBlip.Remove();
-                    InitializedM1Enemie27DeadCheck = true;
+                    InitializedTrainingEnemy27DeadCheck = true;
                 }
             }
         }
 
-        private void M1Enemie28DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy28DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie28DeadCheck == false)
+            if (InitializedTrainingEnemy28DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy28) && TrainingEnemy28.IsDead)
                 {
                     TrainingEnemy28.CurrentBlip.Remove();
-                    InitializedM1Enemie28DeadCheck = true;
+                    InitializedTrainingEnemy28DeadCheck = true;
                 }
             }
         }
-        private void M1Enemie29DeadCheck(object sender, EventArgs e)
+        private void TrainingEnemy29DeadCheck(object sender, EventArgs e)
         {
-            if (InitializedM1Enemie29DeadCheck == false)
+            if (InitializedTrainingEnemy29DeadCheck == false)
             {
                 if (Entity.Exists(TrainingEnemy29) && TrainingEnemy29.IsDead)
                 {
                     TrainingEnemy29.CurrentBlip.Remove();
-                    InitializedM1Enemie29DeadCheck = true;
+                    InitializedTrainingEnemy29DeadCheck = true;
                 }
             }
         }

@@ -421,7 +421,7 @@ namespace SectorXMissions
         {
             if (!InitializedREALM1Enemie13DeadCheck)
             {
-                // This works like the wave-one checks. It runs only after MM1EnemiesDeadCheck has
+                // This works like the wave-one checks. It runs only after M1EnemiesDeadCheck has
                 // spawned this ped, and it removes the blip once, on the first tick the ped is
                 // found dead.
                 if (Entity.Exists(Enemy13))
