@@ -245,13 +245,11 @@ namespace SectorXMissions
                 Game.FadeScreenIn(100);
                 CompletedSound.URL = "scripts\\SectorXAudio\\CompletedSound.wav";
                 CompletedSound.controls.play();
-                BigMessageThread messageThread = BigMessageThread.MessageInstance;
-                messageThread.ShowColoredShard("SECTOR X STORY PASSED", "", HudColor.HUD_COLOUR_RED, HudColor.HUD_COLOUR_PURPLE, 10000);
+                BigMessageThread.MessageInstance.ShowColoredShard("SECTOR X STORY PASSED", "", HudColor.HUD_COLOUR_RED, HudColor.HUD_COLOUR_PURPLE, 10000);
                 // The second banner waits 10000 ms, the length of the first, so it does not
                 // replace the first while it is still showing.
                 Script.Wait(10000);
-                messageThread = BigMessageThread.MessageInstance;
-                messageThread.ShowColoredShard("MOD BY IXVOLIX", "", HudColor.HUD_COLOUR_GREEN, HudColor.HUD_COLOUR_ORANGE, 10000);
+                BigMessageThread.MessageInstance.ShowColoredShard("MOD BY IXVOLIX", "", HudColor.HUD_COLOUR_GREEN, HudColor.HUD_COLOUR_ORANGE, 10000);
                 // All of these waits pause this script. The flag is set only at the end, so the
                 // ending sequence plays once.
                 InitializedM8SX22DeadCheck2 = true;
