@@ -47,13 +47,13 @@ namespace SectorXMissions
                     Eps33.Delete();
                     Eps34.Delete();
                     Game.Player.Character.Position = teleportToCaptured1;
-                    Eps35 = World.CreatePed((Model)2010389054, new Vector3(-681.9721f, 93.40784f, 55.89319f), -4.893877f);
-                    Eps36 = World.CreatePed((Model)2010389054, new Vector3(-680.4658f, 93.92716f, 55.90342f), 38.99975f);
-                    Eps37 = World.CreatePed((Model)2010389054, new Vector3(-679.7844f, 95.65923f, 55.84425f), 102.9994f);
-                    Eps38 = World.CreatePed((Model)2010389054, new Vector3(-681.3353f, 96.67942f, 55.84414f), 160.9974f);
-                    Eps39 = World.CreatePed((Model)2010389054, new Vector3(-683.1498f, 94.39214f, 55.84449f), -68.91718f);
-                    Eps40 = World.CreatePed((Model)2010389054, new Vector3(-682.7133f, 96.26631f, 55.84413f), -132.9449f);
-                    Eps41 = World.CreatePed((Model)2010389054, new Vector3(-680.1988f, 96.43547f, 55.84438f), 153.9985f);
+                    Eps35 = World.CreatePed(2010389054, new Vector3(-681.9721f, 93.40784f, 55.89319f), -4.893877f);
+                    Eps36 = World.CreatePed(2010389054, new Vector3(-680.4658f, 93.92716f, 55.90342f), 38.99975f);
+                    Eps37 = World.CreatePed(2010389054, new Vector3(-679.7844f, 95.65923f, 55.84425f), 102.9994f);
+                    Eps38 = World.CreatePed(2010389054, new Vector3(-681.3353f, 96.67942f, 55.84414f), 160.9974f);
+                    Eps39 = World.CreatePed(2010389054, new Vector3(-683.1498f, 94.39214f, 55.84449f), -68.91718f);
+                    Eps40 = World.CreatePed(2010389054, new Vector3(-682.7133f, 96.26631f, 55.84413f), -132.9449f);
+                    Eps41 = World.CreatePed(2010389054, new Vector3(-680.1988f, 96.43547f, 55.84438f), 153.9985f);
                     // Each guard gets a weapon with 1 round. The trailing true arguments follow
                     // the library's Give parameters.
                     Eps35.Weapons.Give((WeaponHash)453432689, 1, true, true);
@@ -175,50 +175,50 @@ namespace SectorXMissions
                     InitializedMarkerStartMission4 = true;
                     Game.FadeScreenOut(500);
                     Script.Wait(1000);
-                    M4Enemy1 = World.CreatePed((Model)2047212121, new Vector3(2764.517f, 1879.769f, 93.13181f), 121.0205f);
-                    M4Enemy2 = World.CreatePed((Model)2047212121, new Vector3(2762.885f, 1873.37f, 93.13177f), 89.94361f);
-                    M4Enemy3 = World.CreatePed((Model)2047212121, new Vector3(2736.597f, 1874.116f, 93.1319f), -90.93214f);
-                    M4Enemy4 = World.CreatePed((Model)2047212121, new Vector3(2737.649f, 1869.743f, 93.13193f), 0.07035783f);
-                    M4Enemy5 = World.CreatePed((Model)2047212121, new Vector3(2736.826f, 1877.896f, 93.13181f), -122.0715f);
-                    M4Enemy6 = World.CreatePed((Model)2047212121, new Vector3(2737.722f, 1870.564f, 96.10937f), 0.3760172f);
-                    M4Enemy7 = World.CreatePed((Model)2047212121, new Vector3(2738.641f, 1859.855f, 93.13184f), 43.92097f);
-                    M4Enemy8 = World.CreatePed((Model)2047212121, new Vector3(2733.221f, 1860.04f, 93.13178f), 0.07213777f);
-                    M4Enemy9 = World.CreatePed((Model)2047212121, new Vector3(2723.748f, 1864.057f, 93.13175f), -102.9909f);
-                    M4Enemy10 = World.CreatePed((Model)2047212121, new Vector3(2731.706f, 1868.793f, 93.13174f), 0.3436079f);
-                    M4Enemy11 = World.CreatePed((Model)2047212121, new Vector3(2731.879f, 1873.81f, 93.13174f), 154.1299f);
-                    M4Enemy12 = World.CreatePed((Model)2047212121, new Vector3(2725.231f, 1869.021f, 93.13177f), -5.087557f);
-                    M4Enemy13 = World.CreatePed((Model)2047212121, new Vector3(2724.806f, 1851.194f, 93.13175f), 0.005525849f);
-                    M4Enemy14 = World.CreatePed((Model)2047212121, new Vector3(2732.617f, 1850.38f, 93.13176f), -0.005319202f);
-                    M4Enemy15 = World.CreatePed((Model)2047212121, new Vector3(2742.869f, 1848.246f, 93.13181f), 45.89579f);
-                    M4Enemy16 = World.CreatePed((Model)2047212121, new Vector3(2748.344f, 1852.569f, 93.13185f), 102.4577f);
-                    M4Enemy17 = World.CreatePed((Model)2047212121, new Vector3(2755.237f, 1854.471f, 93.13183f), 74.77698f);
-                    M4Enemy18 = World.CreatePed((Model)2047212121, new Vector3(2761.956f, 1852.794f, 93.13186f), 0.1486493f);
-                    M4Enemy19 = World.CreatePed((Model)2047212121, new Vector3(2754.058f, 1848.927f, 93.12939f), 4.748992f);
-                    M4Enemy20 = World.CreatePed((Model)2047212121, new Vector3(2756.81f, 1851.561f, 93.12938f), -0.4123967f);
-                    M4Enemy21 = World.CreatePed((Model)2047212121, new Vector3(2748.137f, 1860.326f, 96.10938f), -64.92313f);
-                    M4Enemy22 = World.CreatePed((Model)2047212121, new Vector3(2739.674f, 1862.32f, 96.10938f), -84.29949f);
-                    M4Enemy23 = World.CreatePed((Model)2047212121, new Vector3(2741.382f, 1857.258f, 96.10943f), -78.37551f);
-                    M4Enemy24 = World.CreatePed((Model)2047212121, new Vector3(2741.218f, 1860.187f, 96.10941f), -101.9736f);
-                    M4Enemy25 = World.CreatePed((Model)2047212121, new Vector3(2740.083f, 1866.684f, 96.10941f), -100.7219f);
-                    M4Enemy26 = World.CreatePed((Model)2047212121, new Vector3(2742.23f, 1863.71f, 96.10941f), -83.86995f);
-                    M4Enemy27 = World.CreatePed((Model)2047212121, new Vector3(2734.563f, 1866.297f, 96.10934f), 148.196f);
-                    M4Enemy28 = World.CreatePed((Model)2047212121, new Vector3(2728.204f, 1859.883f, 96.10941f), -88.62108f);
-                    M4Enemy29 = World.CreatePed((Model)2047212121, new Vector3(2728.548f, 1865.072f, 96.10952f), -114.0435f);
-                    M4Enemy30 = World.CreatePed((Model)2047212121, new Vector3(2734.636f, 1861.564f, 96.10938f), -102.4493f);
-                    M4Enemy31 = World.CreatePed((Model)2047212121, new Vector3(2741.366f, 1859.056f, 99.25935f), 86.86214f);
-                    M4Enemy32 = World.CreatePed((Model)2047212121, new Vector3(2740.412f, 1862.674f, 99.25941f), 101.9265f);
-                    M4Enemy33 = World.CreatePed((Model)2047212121, new Vector3(2740.938f, 1865.018f, 99.25935f), 100.9234f);
-                    M4Enemy34 = World.CreatePed((Model)2047212121, new Vector3(2740.314f, 1868.995f, 99.25942f), 107.9746f);
-                    M4Enemy35 = World.CreatePed((Model)2047212121, new Vector3(2764.699f, 1878.919f, 99.25939f), 70.20181f);
-                    M4Enemy36 = World.CreatePed((Model)2047212121, new Vector3(2765.487f, 1853.455f, 99.25945f), 0.010056f);
-                    M4Enemy37 = World.CreatePed((Model)2047212121, new Vector3(2765.96f, 1866.287f, 99.25935f), 59.01742f);
-                    M4Enemy38 = World.CreatePed((Model)2047212121, new Vector3(2749.987f, 1848.964f, 99.25939f), 0.1493637f);
+                    M4Enemy1 = World.CreatePed(2047212121, new Vector3(2764.517f, 1879.769f, 93.13181f), 121.0205f);
+                    M4Enemy2 = World.CreatePed(2047212121, new Vector3(2762.885f, 1873.37f, 93.13177f), 89.94361f);
+                    M4Enemy3 = World.CreatePed(2047212121, new Vector3(2736.597f, 1874.116f, 93.1319f), -90.93214f);
+                    M4Enemy4 = World.CreatePed(2047212121, new Vector3(2737.649f, 1869.743f, 93.13193f), 0.07035783f);
+                    M4Enemy5 = World.CreatePed(2047212121, new Vector3(2736.826f, 1877.896f, 93.13181f), -122.0715f);
+                    M4Enemy6 = World.CreatePed(2047212121, new Vector3(2737.722f, 1870.564f, 96.10937f), 0.3760172f);
+                    M4Enemy7 = World.CreatePed(2047212121, new Vector3(2738.641f, 1859.855f, 93.13184f), 43.92097f);
+                    M4Enemy8 = World.CreatePed(2047212121, new Vector3(2733.221f, 1860.04f, 93.13178f), 0.07213777f);
+                    M4Enemy9 = World.CreatePed(2047212121, new Vector3(2723.748f, 1864.057f, 93.13175f), -102.9909f);
+                    M4Enemy10 = World.CreatePed(2047212121, new Vector3(2731.706f, 1868.793f, 93.13174f), 0.3436079f);
+                    M4Enemy11 = World.CreatePed(2047212121, new Vector3(2731.879f, 1873.81f, 93.13174f), 154.1299f);
+                    M4Enemy12 = World.CreatePed(2047212121, new Vector3(2725.231f, 1869.021f, 93.13177f), -5.087557f);
+                    M4Enemy13 = World.CreatePed(2047212121, new Vector3(2724.806f, 1851.194f, 93.13175f), 0.005525849f);
+                    M4Enemy14 = World.CreatePed(2047212121, new Vector3(2732.617f, 1850.38f, 93.13176f), -0.005319202f);
+                    M4Enemy15 = World.CreatePed(2047212121, new Vector3(2742.869f, 1848.246f, 93.13181f), 45.89579f);
+                    M4Enemy16 = World.CreatePed(2047212121, new Vector3(2748.344f, 1852.569f, 93.13185f), 102.4577f);
+                    M4Enemy17 = World.CreatePed(2047212121, new Vector3(2755.237f, 1854.471f, 93.13183f), 74.77698f);
+                    M4Enemy18 = World.CreatePed(2047212121, new Vector3(2761.956f, 1852.794f, 93.13186f), 0.1486493f);
+                    M4Enemy19 = World.CreatePed(2047212121, new Vector3(2754.058f, 1848.927f, 93.12939f), 4.748992f);
+                    M4Enemy20 = World.CreatePed(2047212121, new Vector3(2756.81f, 1851.561f, 93.12938f), -0.4123967f);
+                    M4Enemy21 = World.CreatePed(2047212121, new Vector3(2748.137f, 1860.326f, 96.10938f), -64.92313f);
+                    M4Enemy22 = World.CreatePed(2047212121, new Vector3(2739.674f, 1862.32f, 96.10938f), -84.29949f);
+                    M4Enemy23 = World.CreatePed(2047212121, new Vector3(2741.382f, 1857.258f, 96.10943f), -78.37551f);
+                    M4Enemy24 = World.CreatePed(2047212121, new Vector3(2741.218f, 1860.187f, 96.10941f), -101.9736f);
+                    M4Enemy25 = World.CreatePed(2047212121, new Vector3(2740.083f, 1866.684f, 96.10941f), -100.7219f);
+                    M4Enemy26 = World.CreatePed(2047212121, new Vector3(2742.23f, 1863.71f, 96.10941f), -83.86995f);
+                    M4Enemy27 = World.CreatePed(2047212121, new Vector3(2734.563f, 1866.297f, 96.10934f), 148.196f);
+                    M4Enemy28 = World.CreatePed(2047212121, new Vector3(2728.204f, 1859.883f, 96.10941f), -88.62108f);
+                    M4Enemy29 = World.CreatePed(2047212121, new Vector3(2728.548f, 1865.072f, 96.10952f), -114.0435f);
+                    M4Enemy30 = World.CreatePed(2047212121, new Vector3(2734.636f, 1861.564f, 96.10938f), -102.4493f);
+                    M4Enemy31 = World.CreatePed(2047212121, new Vector3(2741.366f, 1859.056f, 99.25935f), 86.86214f);
+                    M4Enemy32 = World.CreatePed(2047212121, new Vector3(2740.412f, 1862.674f, 99.25941f), 101.9265f);
+                    M4Enemy33 = World.CreatePed(2047212121, new Vector3(2740.938f, 1865.018f, 99.25935f), 100.9234f);
+                    M4Enemy34 = World.CreatePed(2047212121, new Vector3(2740.314f, 1868.995f, 99.25942f), 107.9746f);
+                    M4Enemy35 = World.CreatePed(2047212121, new Vector3(2764.699f, 1878.919f, 99.25939f), 70.20181f);
+                    M4Enemy36 = World.CreatePed(2047212121, new Vector3(2765.487f, 1853.455f, 99.25945f), 0.010056f);
+                    M4Enemy37 = World.CreatePed(2047212121, new Vector3(2765.96f, 1866.287f, 99.25935f), 59.01742f);
+                    M4Enemy38 = World.CreatePed(2047212121, new Vector3(2749.987f, 1848.964f, 99.25939f), 0.1493637f);
                     // Enemies 39–42 use a different model from enemies 1–38, but they are given
                     // the same weapon.
-                    M4Enemy39 = World.CreatePed((Model)1092080539, new Vector3(2729.314f, 1878.792f, 93.1319f), 7.889001E-05f);
-                    M4Enemy40 = World.CreatePed((Model)1092080539, new Vector3(2729.975f, 1876.975f, 93.13191f), 79.9129f);
-                    M4Enemy41 = World.CreatePed((Model)1092080539, new Vector3(2731.515f, 1879.003f, 93.13181f), -54.0522f);
-                    M4Enemy42 = World.CreatePed((Model)1092080539, new Vector3(2732.598f, 1870.568f, 93.13177f), -0.07048645f);
+                    M4Enemy39 = World.CreatePed(1092080539, new Vector3(2729.314f, 1878.792f, 93.1319f), 7.889001E-05f);
+                    M4Enemy40 = World.CreatePed(1092080539, new Vector3(2729.975f, 1876.975f, 93.13191f), 79.9129f);
+                    M4Enemy41 = World.CreatePed(1092080539, new Vector3(2731.515f, 1879.003f, 93.13181f), -54.0522f);
+                    M4Enemy42 = World.CreatePed(1092080539, new Vector3(2732.598f, 1870.568f, 93.13177f), -0.07048645f);
                     // Every guard gets 1 round of the same weapon, using the same Give arguments
                     // as the capture scene.
                     M4Enemy1.Weapons.Give((WeaponHash)736523883, 1, true, true);
@@ -281,7 +281,7 @@ namespace SectorXMissions
                     Script.Wait(1000);
                     // The boss spawns at one corner of the trigger box, so he appears right at the
                     // marker the player just stepped on.
-                    prisonguard1 = World.CreatePed((Model)2047212121, new Vector3(2752.386f, 1866.433f, 93.13185f), -162.9819f);
+                    prisonguard1 = World.CreatePed(2047212121, new Vector3(2752.386f, 1866.433f, 93.13185f), -162.9819f);
                     Game.FadeScreenIn(500);
                     // Only the player's damage counts toward this fight, so the surrounding guards
                     // cannot kill the boss for him.
