@@ -13,7 +13,6 @@ using System.Collections.Generic;
 
 
 using GTA.Math;
-using GTA.Native;
 
 using WMPLib;
 
