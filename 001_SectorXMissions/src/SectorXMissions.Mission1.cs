@@ -139,18 +139,18 @@ namespace SectorXMissions
                     // set yet.
                     InitializedM1EnemiesDeadCheck = false;
                     InitializedInAreaToTriggerGRScore1 = false;
-                    InitializedREALM1Enemie1DeadCheck = false;
-                    InitializedREALM1Enemie2DeadCheck = false;
-                    InitializedREALM1Enemie3DeadCheck = false;
-                    InitializedREALM1Enemie4DeadCheck = false;
-                    InitializedREALM1Enemie5DeadCheck = false;
-                    InitializedREALM1Enemie6DeadCheck = false;
-                    InitializedREALM1Enemie7DeadCheck = false;
-                    InitializedREALM1Enemie8DeadCheck = false;
-                    InitializedREALM1Enemie9DeadCheck = false;
-                    InitializedREALM1Enemie10DeadCheck = false;
-                    InitializedREALM1Enemie11DeadCheck = false;
-                    InitializedREALM1Enemie12DeadCheck = false;
+                    InitializedM1Enemie1DeadCheck = false;
+                    InitializedM1Enemie2DeadCheck = false;
+                    InitializedM1Enemie3DeadCheck = false;
+                    InitializedM1Enemie4DeadCheck = false;
+                    InitializedM1Enemie5DeadCheck = false;
+                    InitializedM1Enemie6DeadCheck = false;
+                    InitializedM1Enemie7DeadCheck = false;
+                    InitializedM1Enemie8DeadCheck = false;
+                    InitializedM1Enemie9DeadCheck = false;
+                    InitializedM1Enemie10DeadCheck = false;
+                    InitializedM1Enemie11DeadCheck = false;
+                    InitializedM1Enemie12DeadCheck = false;
                     // This is set last, so the mission cannot be started a second time.
                     InitializedStartMission1 = true;
                 };
@@ -182,9 +182,9 @@ namespace SectorXMissions
                 };
             };
         }
-        private void REALM1Enemie1DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY1 DEAD - REMOVE BLIP
+        private void M1Enemie1DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY1 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie1DeadCheck)
+            if (!InitializedM1Enemie1DeadCheck)
             {
                 // Both tests must pass before the blip is touched. Exists is checked first, so
                 // IsDead is never read on a ped that is missing or already deleted.
@@ -195,139 +195,139 @@ namespace SectorXMissions
                         // removed only once. If the ped stops existing before it is seen dead, its
                         // blip is never removed here.
                         Enemy1.CurrentBlip.Remove();
-                        InitializedREALM1Enemie1DeadCheck = true;
+                        InitializedM1Enemie1DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie2DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY2 DEAD - REMOVE BLIP
+        private void M1Enemie2DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY2 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie2DeadCheck)
+            if (!InitializedM1Enemie2DeadCheck)
             {
                 if (Entity.Exists(Enemy2))
                     if (Enemy2.IsDead)
                     {
                         Enemy2.CurrentBlip.Remove();
-                        InitializedREALM1Enemie2DeadCheck = true;
+                        InitializedM1Enemie2DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie3DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY3 DEAD - REMOVE BLIP
+        private void M1Enemie3DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY3 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie3DeadCheck)
+            if (!InitializedM1Enemie3DeadCheck)
             {
                 if (Entity.Exists(Enemy3))
                     if (Enemy3.IsDead)
                     {
                         Enemy3.CurrentBlip.Remove();
-                        InitializedREALM1Enemie3DeadCheck = true;
+                        InitializedM1Enemie3DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie4DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY4 DEAD - REMOVE BLIP
+        private void M1Enemie4DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY4 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie4DeadCheck)
+            if (!InitializedM1Enemie4DeadCheck)
             {
                 if (Entity.Exists(Enemy4))
                     if (Enemy4.IsDead)
                     {
                         Enemy4.CurrentBlip.Remove();
-                        InitializedREALM1Enemie4DeadCheck = true;
+                        InitializedM1Enemie4DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie5DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY5 DEAD - REMOVE BLIP
+        private void M1Enemie5DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY5 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie5DeadCheck)
+            if (!InitializedM1Enemie5DeadCheck)
             {
                 if (Entity.Exists(Enemy5))
                     if (Enemy5.IsDead)
                     {
                         Enemy5.CurrentBlip.Remove();
-                        InitializedREALM1Enemie5DeadCheck = true;
+                        InitializedM1Enemie5DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie6DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY6 DEAD - REMOVE BLIP
+        private void M1Enemie6DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY6 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie6DeadCheck)
+            if (!InitializedM1Enemie6DeadCheck)
             {
                 if (Entity.Exists(Enemy6))
                     if (Enemy6.IsDead)
                     {
                         Enemy6.CurrentBlip.Remove();
-                        InitializedREALM1Enemie6DeadCheck = true;
+                        InitializedM1Enemie6DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie7DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY7 DEAD - REMOVE BLIP
+        private void M1Enemie7DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY7 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie7DeadCheck)
+            if (!InitializedM1Enemie7DeadCheck)
             {
                 if (Entity.Exists(Enemy7))
                     if (Enemy7.IsDead)
                     {
                         Enemy7.CurrentBlip.Remove();
-                        InitializedREALM1Enemie7DeadCheck = true;
+                        InitializedM1Enemie7DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie8DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY8 DEAD - REMOVE BLIP
+        private void M1Enemie8DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY8 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie8DeadCheck)
+            if (!InitializedM1Enemie8DeadCheck)
             {
                 if (Entity.Exists(Enemy8))
                     if (Enemy8.IsDead)
                     {
                         Enemy8.CurrentBlip.Remove();
-                        InitializedREALM1Enemie8DeadCheck = true;
+                        InitializedM1Enemie8DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie9DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY9 DEAD - REMOVE BLIP
+        private void M1Enemie9DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY9 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie9DeadCheck)
+            if (!InitializedM1Enemie9DeadCheck)
             {
                 if (Entity.Exists(Enemy9))
                     if (Enemy9.IsDead)
                     {
                         Enemy9.CurrentBlip.Remove();
-                        InitializedREALM1Enemie9DeadCheck = true;
+                        InitializedM1Enemie9DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie10DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY10 DEAD - REMOVE BLIP
+        private void M1Enemie10DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY10 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie10DeadCheck)
+            if (!InitializedM1Enemie10DeadCheck)
             {
                 if (Entity.Exists(Enemy10))
                     if (Enemy10.IsDead)
                     {
                         Enemy10.CurrentBlip.Remove();
-                        InitializedREALM1Enemie10DeadCheck = true;
+                        InitializedM1Enemie10DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie11DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY11 DEAD - REMOVE BLIP
+        private void M1Enemie11DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY11 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie11DeadCheck)
+            if (!InitializedM1Enemie11DeadCheck)
             {
                 if (Entity.Exists(Enemy11))
                     if (Enemy11.IsDead)
                     {
                         Enemy11.CurrentBlip.Remove();
-                        InitializedREALM1Enemie11DeadCheck = true;
+                        InitializedM1Enemie11DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie12DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY12 DEAD - REMOVE BLIP
+        private void M1Enemie12DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY12 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie12DeadCheck)
+            if (!InitializedM1Enemie12DeadCheck)
             {
                 if (Entity.Exists(Enemy12))
                     if (Enemy12.IsDead)
                     {
                         Enemy12.CurrentBlip.Remove();
-                        InitializedREALM1Enemie12DeadCheck = true;
+                        InitializedM1Enemie12DeadCheck = true;
                     };
             };
         }
@@ -401,15 +401,15 @@ namespace SectorXMissions
                     Enemy21.AddBlip();
                     // Clearing these flags arms the per-enemy checks for Enemy13 to Enemy21, and
                     // InitializedM1EnemiesDeadCheck2, only after those peds exist.
-                    InitializedREALM1Enemie13DeadCheck = false;
-                    InitializedREALM1Enemie14DeadCheck = false;
-                    InitializedREALM1Enemie15DeadCheck = false;
-                    InitializedREALM1Enemie16DeadCheck = false;
-                    InitializedREALM1Enemie17DeadCheck = false;
-                    InitializedREALM1Enemie18DeadCheck = false;
-                    InitializedREALM1Enemie19DeadCheck = false;
-                    InitializedREALM1Enemie20DeadCheck = false;
-                    InitializedREALM1Enemie21DeadCheck = false;
+                    InitializedM1Enemie13DeadCheck = false;
+                    InitializedM1Enemie14DeadCheck = false;
+                    InitializedM1Enemie15DeadCheck = false;
+                    InitializedM1Enemie16DeadCheck = false;
+                    InitializedM1Enemie17DeadCheck = false;
+                    InitializedM1Enemie18DeadCheck = false;
+                    InitializedM1Enemie19DeadCheck = false;
+                    InitializedM1Enemie20DeadCheck = false;
+                    InitializedM1Enemie21DeadCheck = false;
                     InitializedM1EnemiesDeadCheck2 = false;
                     // This is set last, so the wave-one cleanup and the wave-two spawn each happen
                     // only once.
@@ -417,9 +417,9 @@ namespace SectorXMissions
                 };
             };
         }
-        private void REALM1Enemie13DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY13 DEAD - REMOVE BLIP
+        private void M1Enemie13DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY13 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie13DeadCheck)
+            if (!InitializedM1Enemie13DeadCheck)
             {
                 // This works like the wave-one checks. It runs only after M1EnemiesDeadCheck has
                 // spawned this ped, and it removes the blip once, on the first tick the ped is
@@ -428,103 +428,103 @@ namespace SectorXMissions
                     if (Enemy13.IsDead)
                     {
                         Enemy13.CurrentBlip.Remove();
-                        InitializedREALM1Enemie13DeadCheck = true;
+                        InitializedM1Enemie13DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie14DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY14 DEAD - REMOVE BLIP
+        private void M1Enemie14DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY14 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie14DeadCheck)
+            if (!InitializedM1Enemie14DeadCheck)
             {
                 if (Entity.Exists(Enemy14))
                     if (Enemy14.IsDead)
                     {
                         Enemy14.CurrentBlip.Remove();
-                        InitializedREALM1Enemie14DeadCheck = true;
+                        InitializedM1Enemie14DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie15DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY15 DEAD - REMOVE BLIP
+        private void M1Enemie15DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY15 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie15DeadCheck)
+            if (!InitializedM1Enemie15DeadCheck)
             {
                 if (Entity.Exists(Enemy15))
                     if (Enemy15.IsDead)
                     {
                         Enemy15.CurrentBlip.Remove();
-                        InitializedREALM1Enemie15DeadCheck = true;
+                        InitializedM1Enemie15DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie16DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY16 DEAD - REMOVE BLIP
+        private void M1Enemie16DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY16 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie16DeadCheck)
+            if (!InitializedM1Enemie16DeadCheck)
             {
                 if (Entity.Exists(Enemy16))
                     if (Enemy16.IsDead)
                     {
                         Enemy16.CurrentBlip.Remove();
-                        InitializedREALM1Enemie16DeadCheck = true;
+                        InitializedM1Enemie16DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie17DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY17 DEAD - REMOVE BLIP
+        private void M1Enemie17DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY17 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie17DeadCheck)
+            if (!InitializedM1Enemie17DeadCheck)
             {
                 if (Entity.Exists(Enemy17))
                     if (Enemy17.IsDead)
                     {
                         Enemy17.CurrentBlip.Remove();
-                        InitializedREALM1Enemie17DeadCheck = true;
+                        InitializedM1Enemie17DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie18DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY18 DEAD - REMOVE BLIP
+        private void M1Enemie18DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY18 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie18DeadCheck)
+            if (!InitializedM1Enemie18DeadCheck)
             {
                 if (Entity.Exists(Enemy18))
                     if (Enemy18.IsDead)
                     {
                         Enemy18.CurrentBlip.Remove();
-                        InitializedREALM1Enemie18DeadCheck = true;
+                        InitializedM1Enemie18DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie19DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY19 DEAD - REMOVE BLIP
+        private void M1Enemie19DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY19 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie19DeadCheck)
+            if (!InitializedM1Enemie19DeadCheck)
             {
                 if (Entity.Exists(Enemy19))
                     if (Enemy19.IsDead)
                     {
                         Enemy19.CurrentBlip.Remove();
-                        InitializedREALM1Enemie19DeadCheck = true;
+                        InitializedM1Enemie19DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie20DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY20 DEAD - REMOVE BLIP
+        private void M1Enemie20DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY20 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie20DeadCheck)
+            if (!InitializedM1Enemie20DeadCheck)
             {
                 if (Entity.Exists(Enemy20))
                     if (Enemy20.IsDead)
                     {
                         Enemy20.CurrentBlip.Remove();
-                        InitializedREALM1Enemie20DeadCheck = true;
+                        InitializedM1Enemie20DeadCheck = true;
                     };
             };
         }
-        private void REALM1Enemie21DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY21 DEAD - REMOVE BLIP
+        private void M1Enemie21DeadCheck(object sender, EventArgs e) // MISSION 1 CHECK ENEMY21 DEAD - REMOVE BLIP
         {
-            if (!InitializedREALM1Enemie21DeadCheck)
+            if (!InitializedM1Enemie21DeadCheck)
             {
                 if (Entity.Exists(Enemy21))
                     if (Enemy21.IsDead)
                     {
                         Enemy21.CurrentBlip.Remove();
-                        InitializedREALM1Enemie21DeadCheck = true;
+                        InitializedM1Enemie21DeadCheck = true;
                     };
             };
         }

@@ -123,20 +123,20 @@ namespace SectorXMissions
 
                 // Clearing these flags arms the per-ped blip removers; they stay inert until this
                 // point because their flags start out latched.
-                InitializedREALM1Enemie22DeadCheck = false;
-                InitializedREALM1Enemie23DeadCheck = false;
-                InitializedREALM1Enemie24DeadCheck = false;
-                InitializedREALM1Enemie25DeadCheck = false;
-                InitializedREALM1Enemie26DeadCheck = false;
-                InitializedREALM1Enemie27DeadCheck = false;
-                InitializedREALM1Enemie28DeadCheck = false;
-                InitializedREALM1Enemie29DeadCheck = false;
-                InitializedREALM1Enemie30DeadCheck = false;
-                InitializedREALM1Enemie31DeadCheck = false;
-                InitializedREALM1Enemie32DeadCheck = false;
-                InitializedREALM1Enemie33DeadCheck = false;
-                InitializedREALM1Enemie34DeadCheck = false;
-                InitializedREALM1Enemie35DeadCheck = false;
+                InitializedM1Enemie22DeadCheck = false;
+                InitializedM1Enemie23DeadCheck = false;
+                InitializedM1Enemie24DeadCheck = false;
+                InitializedM1Enemie25DeadCheck = false;
+                InitializedM1Enemie26DeadCheck = false;
+                InitializedM1Enemie27DeadCheck = false;
+                InitializedM1Enemie28DeadCheck = false;
+                InitializedM1Enemie29DeadCheck = false;
+                InitializedM1Enemie30DeadCheck = false;
+                InitializedM1Enemie31DeadCheck = false;
+                InitializedM1Enemie32DeadCheck = false;
+                InitializedM1Enemie33DeadCheck = false;
+                InitializedM1Enemie34DeadCheck = false;
+                InitializedM1Enemie35DeadCheck = false;
 
                 // The next stage is armed before this stage latches itself, so the leader check
                 // can start on the next tick.
@@ -149,129 +149,129 @@ namespace SectorXMissions
         /// Removes one marker as soon as its ped dies, then latches so Remove is not called again
         /// on a blip already gone. The same pattern repeats for Enemy23 to Enemy35.
         /// </summary>
-        void REALM1Enemie22DeadCheck(object sender, EventArgs e)
+        void M1Enemie22DeadCheck(object sender, EventArgs e)
         {
-            if (!InitializedREALM1Enemie22DeadCheck && Entity.Exists(Enemy22) && Enemy22.IsDead)
+            if (!InitializedM1Enemie22DeadCheck && Entity.Exists(Enemy22) && Enemy22.IsDead)
             {
                 Enemy22.CurrentBlip.Remove();
-                InitializedREALM1Enemie22DeadCheck = true;
+                InitializedM1Enemie22DeadCheck = true;
             }
         }
 
-        void REALM1Enemie23DeadCheck(object sender, EventArgs e)
+        void M1Enemie23DeadCheck(object sender, EventArgs e)
         {
-            if (!InitializedREALM1Enemie23DeadCheck && Entity.Exists(Enemy23) && Enemy23.IsDead)
+            if (!InitializedM1Enemie23DeadCheck && Entity.Exists(Enemy23) && Enemy23.IsDead)
             {
                 Enemy23.CurrentBlip.Remove();
-                InitializedREALM1Enemie23DeadCheck = true;
+                InitializedM1Enemie23DeadCheck = true;
             }
         }
 
-        void REALM1Enemie24DeadCheck(object sender, EventArgs e)
+        void M1Enemie24DeadCheck(object sender, EventArgs e)
         {
-            if (!InitializedREALM1Enemie24DeadCheck && Entity.Exists(Enemy24) && Enemy24.IsDead)
+            if (!InitializedM1Enemie24DeadCheck && Entity.Exists(Enemy24) && Enemy24.IsDead)
             {
                 Enemy24.CurrentBlip.Remove();
-                InitializedREALM1Enemie24DeadCheck = true;
+                InitializedM1Enemie24DeadCheck = true;
             }
         }
 
-        void REALM1Enemie25DeadCheck(object sender, EventArgs e)
+        void M1Enemie25DeadCheck(object sender, EventArgs e)
         {
-            if (!InitializedREALM1Enemie25DeadCheck && Entity.Exists(Enemy25) && Enemy25.IsDead)
+            if (!InitializedM1Enemie25DeadCheck && Entity.Exists(Enemy25) && Enemy25.IsDead)
             {
                 Enemy25.CurrentBlip.Remove();
-                InitializedREALM1Enemie25DeadCheck = true;
+                InitializedM1Enemie25DeadCheck = true;
             }
         }
 
-        void REALM1Enemie26DeadCheck(object sender, EventArgs e)
+        void M1Enemie26DeadCheck(object sender, EventArgs e)
         {
-            if (!InitializedREALM1Enemie26DeadCheck && Entity.Exists(Enemy26) && Enemy26.IsDead)
+            if (!InitializedM1Enemie26DeadCheck && Entity.Exists(Enemy26) && Enemy26.IsDead)
             {
                 Enemy26.CurrentBlip.Remove();
-                InitializedREALM1Enemie26DeadCheck = true;
+                InitializedM1Enemie26DeadCheck = true;
             }
         }
 
-        void REALM1Enemie27DeadCheck(object sender, EventArgs e)
+        void M1Enemie27DeadCheck(object sender, EventArgs e)
         {
-            if (!InitializedREALM1Enemie27DeadCheck && Entity.Exists(Enemy27) && Enemy27.IsDead)
+            if (!InitializedM1Enemie27DeadCheck && Entity.Exists(Enemy27) && Enemy27.IsDead)
             {
                 Enemy27.CurrentBlip.Remove();
-                InitializedREALM1Enemie27DeadCheck = true;
+                InitializedM1Enemie27DeadCheck = true;
             }
         }
 
-        void REALM1Enemie28DeadCheck(object sender, EventArgs e)
+        void M1Enemie28DeadCheck(object sender, EventArgs e)
         {
-            if (!InitializedREALM1Enemie28DeadCheck && Entity.Exists(Enemy28) && Enemy28.IsDead)
+            if (!InitializedM1Enemie28DeadCheck && Entity.Exists(Enemy28) && Enemy28.IsDead)
             {
                 Enemy28.CurrentBlip.Remove();
-                InitializedREALM1Enemie28DeadCheck = true;
+                InitializedM1Enemie28DeadCheck = true;
             }
         }
 
-        void REALM1Enemie29DeadCheck(object sender, EventArgs e)
+        void M1Enemie29DeadCheck(object sender, EventArgs e)
         {
-            if (!InitializedREALM1Enemie29DeadCheck && Entity.Exists(Enemy29) && Enemy29.IsDead)
+            if (!InitializedM1Enemie29DeadCheck && Entity.Exists(Enemy29) && Enemy29.IsDead)
             {
                 Enemy29.CurrentBlip.Remove();
-                InitializedREALM1Enemie29DeadCheck = true;
+                InitializedM1Enemie29DeadCheck = true;
             }
         }
 
-        void REALM1Enemie30DeadCheck(object sender, EventArgs e)
+        void M1Enemie30DeadCheck(object sender, EventArgs e)
         {
-            if (!InitializedREALM1Enemie30DeadCheck && Entity.Exists(Enemy30) && Enemy30.IsDead)
+            if (!InitializedM1Enemie30DeadCheck && Entity.Exists(Enemy30) && Enemy30.IsDead)
             {
                 Enemy30.CurrentBlip.Remove();
-                InitializedREALM1Enemie30DeadCheck = true;
+                InitializedM1Enemie30DeadCheck = true;
             }
         }
 
-        void REALM1Enemie31DeadCheck(object sender, EventArgs e)
+        void M1Enemie31DeadCheck(object sender, EventArgs e)
         {
-            if (!InitializedREALM1Enemie31DeadCheck && Entity.Exists(Enemy31) && Enemy31.IsDead)
+            if (!InitializedM1Enemie31DeadCheck && Entity.Exists(Enemy31) && Enemy31.IsDead)
             {
                 Enemy31.CurrentBlip.Remove();
-                InitializedREALM1Enemie31DeadCheck = true;
+                InitializedM1Enemie31DeadCheck = true;
             }
         }
 
-        void REALM1Enemie32DeadCheck(object sender, EventArgs e)
+        void M1Enemie32DeadCheck(object sender, EventArgs e)
         {
-            if (!InitializedREALM1Enemie32DeadCheck && Entity.Exists(Enemy32) && Enemy32.IsDead)
+            if (!InitializedM1Enemie32DeadCheck && Entity.Exists(Enemy32) && Enemy32.IsDead)
             {
                 Enemy32.CurrentBlip.Remove();
-                InitializedREALM1Enemie32DeadCheck = true;
+                InitializedM1Enemie32DeadCheck = true;
             }
         }
 
-        void REALM1Enemie33DeadCheck(object sender, EventArgs e)
+        void M1Enemie33DeadCheck(object sender, EventArgs e)
         {
-            if (!InitializedREALM1Enemie33DeadCheck && Entity.Exists(Enemy33) && Enemy33.IsDead)
+            if (!InitializedM1Enemie33DeadCheck && Entity.Exists(Enemy33) && Enemy33.IsDead)
             {
                 Enemy33.CurrentBlip.Remove();
-                InitializedREALM1Enemie33DeadCheck = true;
+                InitializedM1Enemie33DeadCheck = true;
             }
         }
 
-        void REALM1Enemie34DeadCheck(object sender, EventArgs e)
+        void M1Enemie34DeadCheck(object sender, EventArgs e)
         {
-            if (!InitializedREALM1Enemie34DeadCheck && Entity.Exists(Enemy34) && Enemy34.IsDead)
+            if (!InitializedM1Enemie34DeadCheck && Entity.Exists(Enemy34) && Enemy34.IsDead)
             {
                 Enemy34.CurrentBlip.Remove();
-                InitializedREALM1Enemie34DeadCheck = true;
+                InitializedM1Enemie34DeadCheck = true;
             }
         }
 
-        void REALM1Enemie35DeadCheck(object sender, EventArgs e)
+        void M1Enemie35DeadCheck(object sender, EventArgs e)
         {
-            if (!InitializedREALM1Enemie35DeadCheck && Entity.Exists(Enemy35) && Enemy35.IsDead)
+            if (!InitializedM1Enemie35DeadCheck && Entity.Exists(Enemy35) && Enemy35.IsDead)
             {
                 Enemy35.CurrentBlip.Remove();
-                InitializedREALM1Enemie35DeadCheck = true;
+                InitializedM1Enemie35DeadCheck = true;
             }
         }
 
